@@ -170,6 +170,7 @@ namespace Lordenex
         private void butonModificaFill_Click(object sender, EventArgs e)
         {
             Form3 f3 = new Form3();
+            f3.cuvantAdaugat += adaugaCuvant;
             f3.Show();
         }
 
