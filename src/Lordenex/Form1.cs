@@ -19,6 +19,10 @@ namespace Lordenex
 
             searchBox.KeyDown += cautaEnter;
 
+            // MONO: meniul implicit al TextBox-ului ascunde ContextMenuStrip
+            definitieBox.ContextMenu = null;
+            extraBox.ContextMenu = null;
+
             updateAutoComplete();
             listBoxCuvintePopulate();
         }
