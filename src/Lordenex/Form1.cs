@@ -110,8 +110,8 @@ namespace Lordenex
 
         private void cautaCuvantContextMenu_Click(object sender, EventArgs e)
         {
-            cautaCuvant(extraBox.SelectedText);
             searchBox.Text = extraBox.SelectedText;
+            cautaCuvant(extraBox.SelectedText);
         }
 
         // UPDATE CATEGORIE
@@ -167,8 +167,8 @@ namespace Lordenex
 
         private void cautaCuvantToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            cautaCuvant(definitieBox.SelectedText);
             searchBox.Text = definitieBox.SelectedText;
+            cautaCuvant(definitieBox.SelectedText);
         }
 
         private void butonModificaFill_Click(object sender, EventArgs e)
