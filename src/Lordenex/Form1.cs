@@ -83,6 +83,8 @@ namespace Lordenex
                     definitieBox.Text = sql_read.GetString(1);
                     if (!sql_read.IsDBNull(2))
                         extraBox.Text = sql_read.GetString(2);
+                    else
+                        extraBox.Text = "";
                     categorieLabel.Text = sql_read.GetString(3);
                     return true;
                 }

@@ -102,9 +102,10 @@ namespace Lordenex.Tests
         [Fact]
         public void PickingFromTheListShowsTheWord()
         {
+            Get<ListBox>("listBoxCuvinte").SelectedItem = "lumina";
             Get<ListBox>("listBoxCuvinte").SelectedItem = "soare";
             Assert.Equal("soare", Get<TextBox>("searchBox").Text);
-            Assert.Equal(new[] { "soare", "o stea", "-", "astronomie" }, Shown());
+            Assert.Equal(new[] { "soare", "o stea", "", "astronomie" }, Shown());
         }
 
         [Fact]
