@@ -91,7 +91,7 @@ namespace Lordenex
             return false;
         }
 
-        private void adaugaCuvant(string cuvant, string definite, string extra, string categorie)
+        private void adaugaCuvant(string cuvant, string definitie, string extra, string categorie)
         {
             SQLiteCommand sql_cmd = link.CreateCommand();
 
@@ -99,7 +99,7 @@ namespace Lordenex
             INSERT INTO dictionar (cuvant, definitie, extra, categorie) VALUES(@cuvant, @definitie, @extra, @categorie) 
             ";
             sql_cmd.Parameters.AddWithValue("@cuvant", cuvant);
-            sql_cmd.Parameters.AddWithValue("@definitie", definite);
+            sql_cmd.Parameters.AddWithValue("@definitie", definitie);
             sql_cmd.Parameters.AddWithValue("@extra", extra);
             sql_cmd.Parameters.AddWithValue("@categorie", categorie);
 
