@@ -44,7 +44,7 @@ namespace Lordenex
             this.butonModificaFill = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.butonReimprospatare = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.contextMenuDefinitie.SuspendLayout();
@@ -197,18 +197,18 @@ namespace Lordenex
             this.label2.TabIndex = 18;
             this.label2.Text = "Categorie:";
             // 
-            // button1
+            // butonReimprospatare
             // 
-            this.button1.BackColor = System.Drawing.Color.PaleGreen;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.button1.Font = new System.Drawing.Font("Times New Roman", 10F);
-            this.button1.Location = new System.Drawing.Point(459, 180);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(120, 23);
-            this.button1.TabIndex = 19;
-            this.button1.Text = "Reîmprospătare";
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.butonReimprospatare.BackColor = System.Drawing.Color.PaleGreen;
+            this.butonReimprospatare.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.butonReimprospatare.Font = new System.Drawing.Font("Times New Roman", 10F);
+            this.butonReimprospatare.Location = new System.Drawing.Point(459, 180);
+            this.butonReimprospatare.Name = "butonReimprospatare";
+            this.butonReimprospatare.Size = new System.Drawing.Size(120, 23);
+            this.butonReimprospatare.TabIndex = 19;
+            this.butonReimprospatare.Text = "Reîmprospătare";
+            this.butonReimprospatare.UseVisualStyleBackColor = false;
+            this.butonReimprospatare.Click += new System.EventHandler(this.butonReimprospatare_Click);
             // 
             // label3
             // 
@@ -240,7 +240,7 @@ namespace Lordenex
             this.ClientSize = new System.Drawing.Size(607, 244);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.label3);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.butonReimprospatare);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.butonModificaFill);
@@ -279,7 +279,7 @@ namespace Lordenex
         private System.Windows.Forms.Button butonModificaFill;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button butonReimprospatare;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
     }

@@ -189,7 +189,7 @@ namespace Lordenex
         }
 
         // REIMPROSPATARE
-        private void button1_Click(object sender, EventArgs e)
+        private void butonReimprospatare_Click(object sender, EventArgs e)
         {
             listBoxCuvintePopulate();
             updateAutoComplete();

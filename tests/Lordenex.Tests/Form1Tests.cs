@@ -136,7 +136,7 @@ namespace Lordenex.Tests
         {
             Get<ListBox>("listBoxCuvinte").SelectedItem = "lumina";
             Sql("INSERT INTO dictionar VALUES ('apa', 'lichid', NULL, 'chimie'); DELETE FROM dictionar WHERE cuvant = 'lumina'");
-            Click("button1");
+            Click("butonReimprospatare");
             Assert.Equal(new[] { "soare", "luna", "apa" }, List());
             Assert.Contains("chimie", Get<ComboBox>("comboBoxCategorii").Items.Cast<string>());
             Assert.Equal(new[] { "-", "-", "-", "-" }, Shown());
@@ -166,11 +166,11 @@ namespace Lordenex.Tests
             Assert.Equal(new[] { "vapori", "ploua", "meteo" }, new[] { "definitieBox", "extraBox", "categorieBox" }.Select(n => Get<TextBox>(n, f3).Text));
 
             fill("Nor", "nori grei", "ploua", "meteo", "butonModifica");
-            Click("button1");
+            Click("butonReimprospatare");
             Assert.Equal(new[] { "nor", "nori grei", "ploua", "meteo" }, Shown());
 
             Click("butonSterge", f3);
-            Click("button1");
+            Click("butonReimprospatare");
             Assert.DoesNotContain("nor", List());
             Assert.Equal(new[] { "-", "-", "-", "-" }, Shown());
 
